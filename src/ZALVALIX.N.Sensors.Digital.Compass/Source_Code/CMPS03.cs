@@ -22,7 +22,7 @@ namespace ZALVALIX.N.Sensor.Digital.Compas
         public CMPS03(byte address)
         {
             Address = address;
-            config = new I2CDevice.Configuration(address, TransactionTimeout);
+            config = new I2CDevice.Configuration(address, ClockRateKHz);
         }
         /// <summary>
         /// Process reading and converting process of measurements.
