@@ -32,9 +32,7 @@ namespace ZALVALIX.N.Sensor.Digital.Compas
             byte[] data = new byte[1];
             I2CBus.GetInstance().ReadRegister(config, 1, data, TransactionTimeout);
 
-            int heading = (int)(1.411f * data[0]);
-            
-            return  heading;
+            return (int)(1.411f * data[0]);
 
         }
         
